@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Bubble : MonoBehaviour
+{
+    /// <summary>
+    /// Bubble data comes from a shared asset that many bubbles may reference.
+    /// </summary>
+    [SerializeField] public BubbleObject bubbleObject;
+}

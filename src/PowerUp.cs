@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public abstract class PowerUp : MonoBehaviour
+{
+    public string powerUpName;
+
+    /// <summary>
+    /// Paired hooks that each receive the affected player object as an argument.
+    /// </summary>
+    public abstract void Activate(GameObject player);
+    public abstract void Deactivate(GameObject player);
+}
