@@ -6,4 +6,11 @@ public class Bubble : MonoBehaviour
     /// Bubble data comes from a shared asset that many bubbles may reference.
     /// </summary>
     [SerializeField] public BubbleObject bubbleObject;
+
+    private void OnCollisionEnter2D()
+    {
+        if (bubbleObject.bubbleType != BubbleType.Pop) return;
+        SoundManager.Instance.PlayBubblePopSound();
+        Destroy(gameObject);
+    }
 }

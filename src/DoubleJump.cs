@@ -5,6 +5,6 @@ using UnityEngine;
 /// </summary>
 public class DoubleJump : PowerUp
 {
-    public override void Activate(GameObject player) { }
-    public override void Deactivate(GameObject player) { }
+    public override void Activate(GameObject player) { player.GetComponent<PlayerController>().canDoubleJump = true; }
+    public override void Deactivate(GameObject player) { player.GetComponent<PlayerController>().canDoubleJump = false; }
 }

@@ -5,7 +5,11 @@ using UnityEngine;
 /// </summary>
 public class FeatherFalling : PowerUp
 {
-    public override void Activate(GameObject player) { }
+    public override void Activate(GameObject player)
+    {
+        player.GetComponent<Rigidbody2D>().gravityScale = 0.25f;
+        SoundManager.Instance.PlayFeatherfallSound();
+    }
 
-    public override void Deactivate(GameObject player) { }
+    public override void Deactivate(GameObject player) { player.GetComponent<Rigidbody2D>().gravityScale = 1; }
 }

@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class Floaty : PowerUp
 {
-    public override void Activate(GameObject player) { }
+    public override void Activate(GameObject player) { player.GetComponent<Rigidbody2D>().gravityScale = 0; }
 
-    public override void Deactivate(GameObject player) { }
+    public override void Deactivate(GameObject player) { player.GetComponent<Rigidbody2D>().gravityScale = 1; }
 }

@@ -9,4 +9,7 @@ public abstract class PowerUp : MonoBehaviour
     /// </summary>
     public abstract void Activate(GameObject player);
     public abstract void Deactivate(GameObject player);
+
+    protected void OnTriggerEnter2D(Collider2D other) { Activate(other.gameObject); }
+    protected void OnTriggerExit2D(Collider2D other) { Deactivate(other.gameObject); }
 }

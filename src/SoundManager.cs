@@ -3,12 +3,16 @@ using UnityEngine;
 public class SoundManager : MonoBehaviour
 {
     /// <summary>
-    /// Static field shared by callers; this class never assigns it, so it stays null until set.
+    /// Static field shared by callers; Awake sets it to this manager.
     /// </summary>
     public static SoundManager Instance;
-    public void PlayJumpSound() { }
-    public void PlayBubblePopSound() { }
-    public void PlayDoubleJumpSound() { }
-    public void PlayFeatherfallSound() { }
-    public void PlayDeathSound() { }
+    public AudioSource audioSource;
+    public AudioClip jumpSound, bubblePopSound, doubleJumpSound, featherfallSound, deathSound;
+
+    private void Awake() { Instance = this; }
+    public void PlayJumpSound() { audioSource.PlayOneShot(jumpSound); }
+    public void PlayBubblePopSound() { audioSource.PlayOneShot(bubblePopSound); }
+    public void PlayDoubleJumpSound() { audioSource.PlayOneShot(doubleJumpSound); }
+    public void PlayFeatherfallSound() { audioSource.PlayOneShot(featherfallSound); }
+    public void PlayDeathSound() { audioSource.PlayOneShot(deathSound); }
 }

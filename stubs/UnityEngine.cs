@@ -1,7 +1,6 @@
-// Stand-in for the Unity engine and its Input System: only the members the scripts call; it draws and simulates nothing.
+// Stand-in for the Unity engine and its Input System: only what the scripts call, simulating nothing.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -9,6 +8,7 @@ namespace UnityEngine
     public class Object
     {
         public string name;
+        public static void Destroy(Object obj) => Console.WriteLine("Destroy " + obj.name);
     }
 
     public class Component : Object
@@ -18,27 +18,20 @@ namespace UnityEngine
     }
 
     public class MonoBehaviour : Component { }
-
     public class ScriptableObject : Object { }
-
     public class SerializeField : Attribute { }
-
-    public class CreateAssetMenuAttribute : Attribute
-    {
-        public string fileName, menuName;
-    }
-
-    public struct Vector2
-    {
-        public float x, y;
-        public Vector2(float x, float y) { this.x = x; this.y = y; }
-    }
+    public class CreateAssetMenuAttribute : Attribute { public string fileName, menuName; }
+    public class Rigidbody2D : Component { public Vector2 velocity; public float gravityScale = 1; }
+    public class Collider2D : Component { }
+    public class AudioClip : Object { }
+    public class AudioSource : Component { public void PlayOneShot(AudioClip clip) => Console.WriteLine("Sound " + clip.name); }
+    public struct Vector2 { public float x, y; public Vector2(float x, float y) { this.x = x; this.y = y; } }
 
     public class GameObject : Object
     {
         private readonly List<Component> components = new List<Component>();
-
         public GameObject(string name) { this.name = name; }
+        public T GetComponent<T>() => (T)(object)components.Find(component => component is T);
 
         public T AddComponent<T>() where T : Component, new()
         {
@@ -47,31 +40,25 @@ namespace UnityEngine
             return component;
         }
 
-        public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
-
         public void SendMessage(string methodName, object value = null)
         {
-            foreach (var component in components.ToArray())
-            {
-                MethodInfo method = null;
-                for (var type = component.GetType(); method == null && type != null; type = type.BaseType)
-                    method = type.GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                method?.Invoke(component, value == null ? null : new[] { value });
-            }
+            foreach (var component in components)
+                component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                    ?.Invoke(component, value == null ? null : new[] { value });
         }
     }
+}
+
+namespace UnityEngine.SceneManagement
+{
+    public static class SceneManager { public static void LoadScene(string sceneName) => System.Console.WriteLine("Scene " + sceneName); }
 }
 
 namespace UnityEngine.InputSystem
 {
     public class InputAction
     {
-        public struct CallbackContext
-        {
-            public object value;
-            public bool performed;
-            public T ReadValue<T>() where T : struct => (T)value;
-        }
+        public struct CallbackContext { public object value; public bool performed; public T ReadValue<T>() where T : struct => (T)value; }
     }
 
     public class PlayerInput : MonoBehaviour { }
