@@ -7,7 +7,7 @@ public class Bubble : MonoBehaviour
     /// </summary>
     [SerializeField] public BubbleObject bubbleObject;
 
-    private void OnCollisionEnter2D()
+    public void OnCollisionEnter2D()
     {
         if (bubbleObject.bubbleType != BubbleType.Pop) return;
         SoundManager.Instance.PlayBubblePopSound();

@@ -9,7 +9,7 @@ public class PlayerController : MonoBehaviour
     private Rigidbody2D rb;
     private bool isGrounded, hasDoubleJumped;
 
-    private void Awake() { rb = GetComponent<Rigidbody2D>(); }
+    public void Awake() { rb = GetComponent<Rigidbody2D>(); }
 
     /// <summary>
     /// Signature matches Input System callbacks, so PlayerInput events can invoke it.
@@ -29,9 +29,9 @@ public class PlayerController : MonoBehaviour
         rb.velocity = new Vector2(rb.velocity.x, jumpForce);
     }
 
-    private void OnCollisionEnter2D() { isGrounded = true; }
+    public void OnCollisionEnter2D() { isGrounded = true; }
 
-    private void OnBecameInvisible()
+    public void OnBecameInvisible()
     {
         SoundManager.Instance.PlayDeathSound();
         SceneManager.LoadScene("GameOver");

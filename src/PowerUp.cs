@@ -10,6 +10,6 @@ public abstract class PowerUp : MonoBehaviour
     public abstract void Activate(GameObject player);
     public abstract void Deactivate(GameObject player);
 
-    protected void OnTriggerEnter2D(Collider2D other) { Activate(other.gameObject); }
-    protected void OnTriggerExit2D(Collider2D other) { Deactivate(other.gameObject); }
+    public void OnTriggerEnter2D(Collider2D other) { Activate(other.gameObject); }
+    public void OnTriggerExit2D(Collider2D other) { Deactivate(other.gameObject); }
 }

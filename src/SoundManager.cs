@@ -9,7 +9,7 @@ public class SoundManager : MonoBehaviour
     public AudioSource audioSource;
     public AudioClip jumpSound, bubblePopSound, doubleJumpSound, featherfallSound, deathSound;
 
-    private void Awake() { Instance = this; }
+    public void Awake() { Instance = this; }
     public void PlayJumpSound() { audioSource.PlayOneShot(jumpSound); }
     public void PlayBubblePopSound() { audioSource.PlayOneShot(bubblePopSound); }
     public void PlayDoubleJumpSound() { audioSource.PlayOneShot(doubleJumpSound); }

@@ -1,7 +1,6 @@
-// Stand-in for the Unity engine and its Input System: only what the scripts call, simulating nothing.
+// Stand-in for the Unity engine and its Input System: only what the scripts call.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -29,7 +28,7 @@ namespace UnityEngine
 
     public class GameObject : Object
     {
-        private readonly List<Component> components = new List<Component>();
+        private readonly List<Component> components = new();
         public GameObject(string name) { this.name = name; }
         public T GetComponent<T>() => (T)(object)components.Find(component => component is T);
 
@@ -39,26 +38,19 @@ namespace UnityEngine
             components.Add(component);
             return component;
         }
-
-        public void SendMessage(string methodName, object value = null)
-        {
-            foreach (var component in components)
-                component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-                    ?.Invoke(component, value == null ? null : new[] { value });
-        }
     }
 }
 
 namespace UnityEngine.SceneManagement
 {
-    public static class SceneManager { public static void LoadScene(string sceneName) => System.Console.WriteLine("Scene " + sceneName); }
+    public static class SceneManager { public static void LoadScene(string sceneName) => Console.WriteLine("Scene " + sceneName); }
 }
 
 namespace UnityEngine.InputSystem
 {
     public class InputAction
     {
-        public struct CallbackContext { public object value; public bool performed; public T ReadValue<T>() where T : struct => (T)value; }
+        public struct CallbackContext { public object value; public bool performed; public T ReadValue<T>() => (T)value; }
     }
 
     public class PlayerInput : MonoBehaviour { }

@@ -1,16 +1,16 @@
 using System;
 using System.IO;
-using Xunit;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
 
+[TestClass]
 public class GameTests
 {
-    private readonly StringWriter output = new StringWriter();
-    public GameTests() { Console.SetOut(output); }
-
-    [Fact]
+    [TestMethod]
     public void SessionShowsEachJob()
     {
+        var output = new StringWriter();
+        Console.SetOut(output);
         Example.Main();
-        Assert.Equal("Sound Jump\nSound DoubleJump\nSound BubblePop\nDestroy Bubble\nSound Death\nScene GameOver\n", output.ToString());
+        Assert.AreEqual("Sound Jump\nSound DoubleJump\nSound BubblePop\nDestroy Bubble\nSound Death\nScene GameOver\n", output.ToString());
     }
 }
