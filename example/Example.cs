@@ -13,12 +13,13 @@ public static class Example
         sounds.doubleJumpSound = new() { name = "DoubleJump" };
         sounds.featherfallSound = new() { name = "Featherfall" };
         sounds.deathSound = new() { name = "Death" };
-        new GameObject("PlayerManager").AddComponent<PlayerManager>();
+        var manager = new GameObject("PlayerManager").AddComponent<PlayerManager>();
+        manager.spawnPoints = [new() { position = new() { x = 3 } }];
         var player = new GameObject("Player");
-        player.AddComponent<PlayerInput>();
         player.AddComponent<Rigidbody2D>();
         player.AddComponent<Collider2D>();
         var controller = player.AddComponent<PlayerController>();
+        manager.AddPlayer(player.AddComponent<PlayerInput>());
         sounds.Awake();
         controller.Awake();
         return controller;

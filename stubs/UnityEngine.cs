@@ -13,6 +13,7 @@ namespace UnityEngine
     public class Component : Object
     {
         public GameObject gameObject;
+        public Transform transform => gameObject.transform;
         public T GetComponent<T>() => gameObject.GetComponent<T>();
     }
 
@@ -21,13 +22,16 @@ namespace UnityEngine
     public class SerializeField : Attribute { }
     public class CreateAssetMenuAttribute : Attribute { public string fileName, menuName; }
     public class Rigidbody2D : Component { public Vector2 velocity; public float gravityScale = 1; }
+    public class Transform : Component { public Vector3 position; }
     public class Collider2D : Component { }
     public class AudioClip : Object { }
     public class AudioSource : Component { public void PlayOneShot(AudioClip clip) => Console.WriteLine("Sound " + clip.name); }
+    public struct Vector3 { public float x, y, z; }
     public struct Vector2 { public float x, y; public Vector2(float x, float y) { this.x = x; this.y = y; } }
 
     public class GameObject : Object
     {
+        public readonly Transform transform = new();
         private readonly List<Component> components = new();
         public GameObject(string name) { this.name = name; }
         public T GetComponent<T>() => (T)(object)components.Find(component => component is T);
@@ -53,5 +57,5 @@ namespace UnityEngine.InputSystem
         public struct CallbackContext { public object value; public bool performed; public T ReadValue<T>() => (T)value; }
     }
 
-    public class PlayerInput : MonoBehaviour { }
+    public class PlayerInput : MonoBehaviour { public int playerIndex; }
 }

@@ -11,6 +11,7 @@ public class GameTests
         var output = new StringWriter();
         Console.SetOut(output);
         Example.Main();
+        Assert.AreEqual(3, Example.BuildScene().transform.position.x);
         Assert.AreEqual("Sound Jump\nSound DoubleJump\nSound BubblePop\nDestroy Bubble\nSound Death\nScene GameOver\n", output.ToString());
     }
 }
