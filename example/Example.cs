@@ -27,6 +27,7 @@ public static class Example
 
     public static void Main()
     {
+        new GameObject("MainMenu").AddComponent<MainMenuManager>().StartButton();
         var controller = BuildScene();
         controller.OnMove(new() { value = new Vector2(1, 0) });
         controller.OnJump(new() { performed = true });
@@ -40,5 +41,6 @@ public static class Example
         bubble.bubbleObject = new() { bubbleType = BubbleType.Pop };
         bubble.OnCollisionEnter2D();
         controller.OnBecameInvisible();
+        new GameObject("GameOver").AddComponent<GameOverMenu>().MenuButton();
     }
 }

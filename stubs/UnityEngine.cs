@@ -26,6 +26,7 @@ namespace UnityEngine
     public class Collider2D : Component { }
     public class AudioClip : Object { }
     public class AudioSource : Component { public void PlayOneShot(AudioClip clip) => Console.WriteLine("Sound " + clip.name); }
+    public static class Application { public static void Quit() => Console.WriteLine("Quit"); }
     public struct Vector3 { public float x, y, z; }
     public struct Vector2 { public float x, y; public Vector2(float x, float y) { this.x = x; this.y = y; } }
 

@@ -12,6 +12,6 @@ public class GameTests
         Console.SetOut(output);
         Example.Main();
         Assert.AreEqual(3, Example.BuildScene().transform.position.x);
-        Assert.AreEqual("Sound Jump\nSound DoubleJump\nSound BubblePop\nDestroy Bubble\nSound Death\nScene GameOver\n", output.ToString());
+        Assert.AreEqual("Scene Game\nSound Jump\nSound DoubleJump\nSound BubblePop\nDestroy Bubble\nSound Death\nScene GameOver\nScene MainMenu\n", output.ToString());
     }
 }
